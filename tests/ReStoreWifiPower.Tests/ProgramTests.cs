@@ -44,5 +44,11 @@ namespace ReStoreWifiPower.Tests
         {
             Assert.Contains("[ReStoreWifiPower] SetWifiPower get error:", Run(""));
         }
+
+        [Fact]
+        public void InistartStartsWifiPowerManager()
+        {
+            Assert.Contains("WifiPowerManager started", Run("inistart"));
+        }
     }
 }
